@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -18,6 +19,12 @@ namespace syralia_lab3
 			return (T) form.Controls.Find(name, true).Single();
 		}
 
+		private static Dictionary<char, string> Codes(Form form)
+		{
+			return Find<ListView>(form, "listView1").Items.Cast<ListViewItem>()
+				.ToDictionary(item => item.SubItems[0].Text[0], item => item.SubItems[1].Text);
+		}
+
 		private static string Rate(int before, string after)
 		{
 			return ((double) (before - int.Parse(after))/before*100).ToString();
@@ -32,8 +39,7 @@ namespace syralia_lab3
 				Find<TextBox>(form, "textBox_originalText").Text = text;
 				Find<Button>(form, "button_compress").PerformClick();
 
-				var codes = Find<ListView>(form, "listView1").Items.Cast<ListViewItem>()
-					.ToDictionary(item => item.SubItems[0].Text[0], item => item.SubItems[1].Text);
+				var codes = Codes(form);
 				var bits = string.Concat(text.Select(symbol => "01" + codes[symbol]));
 				var after2 = Find<TextBox>(form, "textBox_bitsCountAfter2").Text;
 				Assert.Equal(text.Distinct().Count(), codes.Count);
@@ -86,8 +92,7 @@ namespace syralia_lab3
 				Find<Button>(form, "button_compress").PerformClick();
 				var bitsBox = Find<TextBox>(form, "textBox_compressedText");
 				var stored = bitsBox.Text;
-				var codes = Find<ListView>(form, "listView1").Items.Cast<ListViewItem>()
-					.ToDictionary(item => item.SubItems[0].Text[0], item => item.SubItems[1].Text);
+				var codes = Codes(form);
 				var allowEdit = Find<CheckBox>(form, "checkBox_allowBinaryEdit");
 
 				allowEdit.Checked = true;
