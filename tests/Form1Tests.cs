@@ -25,9 +25,9 @@ namespace syralia_lab3
 				.ToDictionary(item => item.SubItems[0].Text[0], item => item.SubItems[1].Text);
 		}
 
-		private static string Rate(int before, string after)
+		private static string Rate(int before, int after)
 		{
-			return ((double) (before - int.Parse(after))/before*100).ToString();
+			return ((double) (before - after)/before*100).ToString();
 		}
 
 		[Fact]
@@ -46,9 +46,9 @@ namespace syralia_lab3
 				Assert.Equal(bits, Find<TextBox>(form, "textBox_compressedText").Text);
 				Assert.Equal((text.Length*8).ToString(), Find<TextBox>(form, "textBox_bitsCountBefore").Text);
 				Assert.Equal(bits.Length.ToString(), Find<TextBox>(form, "textBox_bitsCountAfter1").Text);
-				Assert.Equal(Rate(text.Length*8, bits.Length.ToString()), Find<TextBox>(form, "textBox_coef1").Text);
+				Assert.Equal(Rate(text.Length*8, bits.Length), Find<TextBox>(form, "textBox_coef1").Text);
 				Assert.True(int.Parse(after2) > 0);
-				Assert.Equal(Rate(text.Length*8, after2), Find<TextBox>(form, "textBox_coef2").Text);
+				Assert.Equal(Rate(text.Length*8, int.Parse(after2)), Find<TextBox>(form, "textBox_coef2").Text);
 
 				Find<Button>(form, "button_restore").PerformClick();
 				Assert.Equal(text, Find<TextBox>(form, "textBox_restoredText").Text);
