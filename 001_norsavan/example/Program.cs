@@ -23,7 +23,7 @@ namespace norsavan
                 Console.WriteLine("U: " + keyPair.U);
                 Console.WriteLine("OpenKey: " + string.Join(" ", keyPair.OpenKey));
             }
-            catch (ArgumentException ex)
+            catch (Exception ex) when (ex is ArgumentException || ex is OverflowException)
             {
                 Console.WriteLine(ex.Message);
                 return 1;

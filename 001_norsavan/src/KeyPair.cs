@@ -35,7 +35,7 @@ namespace norsavan
                 SecretKey = SuperincreasingSequence.Generate(keySequenceLength);
                 var sum = SecretKey.Sum();
 
-                var primeNumbers = PrimeNumbers.SieveOfEratosthenes(sum * 2);
+                var primeNumbers = PrimeNumbers.SieveOfEratosthenes(checked(sum * 2));
                 var rnd = new Random();
 
                 // The largest prime below 2*sum is taken as p so that p exceeds the sum of the

@@ -30,9 +30,9 @@ namespace norsavan
                 var diff = rnd.Next(1, 10);
                 // Each new element is the running sum plus 1..9, keeping the sequence
                 // superincreasing; e.g. 5, 5+3=8, 13+2=15.
-                sequence[i] = sum + diff;
-                // With long sequences the running sum overflows int.
-                sum += sequence[i];
+                sequence[i] = checked(sum + diff);
+                // A sequence too long for int throws OverflowException instead of wrapping negative.
+                sum = checked(sum + sequence[i]);
             }
 
             return sequence;
