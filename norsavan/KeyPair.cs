@@ -62,7 +62,7 @@ namespace norsavan
                 if (P <= sum) throw new ArgumentException("Модуль p меньше суммы сверхвозрастающей последовательности!");
                 // w must lie strictly between 1 and p-1 and share no factor with p, otherwise u
                 // does not exist.
-                if (W <= 1 || W >= P - 1 || !ComprimeNumbers.Coprime(P, W)) throw new ArgumentException("Множитель w выбран неверно!");
+                if (W <= 1 || W >= P - 1 || !CoprimeNumbers.Coprime(P, W)) throw new ArgumentException("Множитель w выбран неверно!");
                 
                 U = CalculateCongruenceRelation(W, 1, P);
                 OpenKey = GenerateOpenKey(SecretKey, W, P);

@@ -1,6 +1,6 @@
 namespace norsavan
 {
-    class ComprimeNumbers
+    class CoprimeNumbers
     {
         /// <summary>
         /// Проверка чисел на взаимную простоту (наибольший общий делитель равен 1)
