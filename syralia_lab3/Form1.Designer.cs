@@ -146,7 +146,7 @@ namespace syralia_lab3
 			this.checkBox_lettersOnly.TabIndex = 3;
 			this.checkBox_lettersOnly.Text = "Только буквы одинакового регистра";
 			this.checkBox_lettersOnly.UseVisualStyleBackColor = false;
-			this.checkBox_lettersOnly.CheckedChanged += new System.EventHandler(this.checkBox_rusOnly_CheckedChanged);
+			this.checkBox_lettersOnly.CheckedChanged += new System.EventHandler(this.checkBox_lettersOnly_CheckedChanged);
 			// 
 			// label3
 			// 

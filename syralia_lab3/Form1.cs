@@ -202,7 +202,7 @@ namespace syralia_lab3
 				textBox_compressedText.ReadOnly = false;
 		}
 
-		private void checkBox_rusOnly_CheckedChanged(object sender, EventArgs e)
+		private void checkBox_lettersOnly_CheckedChanged(object sender, EventArgs e)
 		{
 			if (!checkBox_lettersOnly.Checked) return;
 
