@@ -43,11 +43,11 @@ namespace syralia_lab3
 
 			//Collect symbols frequency
 			var frequency = new Dictionary<char, int>();
-			foreach (var row in text)
-				if (frequency.ContainsKey(row))
-					frequency[row]++;
+			foreach (var symbol in text)
+				if (frequency.ContainsKey(symbol))
+					frequency[symbol]++;
 				else
-					frequency[row] = 1;
+					frequency[symbol] = 1;
 
 			//Collect Jackson code
 			var jacksonCode = JacksonCounter(frequency.Count);
@@ -77,11 +77,11 @@ namespace syralia_lab3
 
 			//Collect symbols frequency
 			var frequency = new Dictionary<char, int>();
-			foreach (var row in text)
-				if (frequency.ContainsKey(row))
-					frequency[row]++;
+			foreach (var symbol in text)
+				if (frequency.ContainsKey(symbol))
+					frequency[symbol]++;
 				else
-					frequency[row] = 1;
+					frequency[symbol] = 1;
 
 			//Collect Jackson code
 			var jacksonCode = JacksonCounter(frequency.Count);
@@ -109,10 +109,10 @@ namespace syralia_lab3
 		{
 			var compressedText = new List<bool>((int) (text.Length*8/1.3)); //Empirical formula
 
-			foreach (var row in text)
+			foreach (var symbol in text)
 			{
 				compressedText.AddRange(_separator);
-				compressedText.AddRange(EncodingTable[row]);
+				compressedText.AddRange(EncodingTable[symbol]);
 			}
 
 			CompressedTextBits = compressedText.ToArray();
@@ -122,10 +122,10 @@ namespace syralia_lab3
 		{
 			var compressedText = new List<bool>((int) (text.Count*8/1.3)); //Empirical formula
 
-			foreach (var row in text)
+			foreach (var symbol in text)
 			{
 				compressedText.AddRange(_separator);
-				compressedText.AddRange(EncodingTable[row]);
+				compressedText.AddRange(EncodingTable[symbol]);
 			}
 
 			CompressedTextBits = compressedText.ToArray();
@@ -230,8 +230,8 @@ namespace syralia_lab3
 		public string GetCompressedBitsString()
 		{
 			var sb = new StringBuilder(CompressedTextBits.Length);
-			foreach (var row in CompressedTextBits)
-				sb.Append(row ? '1' : '0');
+			foreach (var bit in CompressedTextBits)
+				sb.Append(bit ? '1' : '0');
 			return sb.ToString();
 		}
 	}

@@ -163,8 +163,8 @@ namespace syralia_lab3
 		private static string BoolCollectionToString(ICollection<bool> bits)
 		{
 			var sb = new StringBuilder(bits.Count);
-			foreach (var row in bits)
-				sb.Append(row ? '1' : '0');
+			foreach (var bit in bits)
+				sb.Append(bit ? '1' : '0');
 			return sb.ToString();
 		}
 
