@@ -98,7 +98,7 @@ namespace syralia_lab3
 			}
 
 			//Compress text
-			CompressText((ICollection<char>) text);
+			CompressText(text);
 		}
 
 		/// <summary>

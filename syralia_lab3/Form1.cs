@@ -74,8 +74,7 @@ namespace syralia_lab3
 
 			// The second pass packs the first-pass bits into 5-bit chars and compresses those
 			// chars again with the same scheme.
-			var buffer = BoolArrayToChars(_compressedText.CompressedTextBits);
-			_compressedText2 = new CompressedText(buffer, Separator);
+			_compressedText2 = new CompressedText(BoolArrayToChars(_compressedText.CompressedTextBits), Separator);
 			
 
 			// Each source char is counted as 8 bits, even for Cyrillic text. For example, 100
@@ -155,7 +154,7 @@ namespace syralia_lab3
 					// the array.
 					if (i >= boolArray.Count) break;
 				}
-				result.Add((char) (value));
+				result.Add((char) value);
 			}
 			return result.ToArray();
 		}
