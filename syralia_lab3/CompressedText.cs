@@ -172,9 +172,7 @@ namespace syralia_lab3
 		public string GetRestoredText()
 		{
 			var result = new StringBuilder(CompressedTextBits.Length/2); //Empirical formula
-			// The first separator is assumed to be exactly two bits long, whatever separator is
-			// passed.
-			var pos = 2; //Skip separator
+			var pos = _separator.Length; //Skip separator
 			while (pos < CompressedTextBits.Length)
 			{
 				var key = new List<bool>(10);
@@ -195,7 +193,7 @@ namespace syralia_lab3
 		public string GetRestoredText(bool[] compressedTextBits, bool[] separator)
 		{
 			var result = new StringBuilder(compressedTextBits.Length/2); //Empirical formula
-			var pos = 2; //Skip separator
+			var pos = separator.Length; //Skip separator
 			while (pos < compressedTextBits.Length)
 			{
 				var key = new List<bool>(10);
